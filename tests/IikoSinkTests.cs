@@ -16,7 +16,7 @@ namespace Plugin.Extension.Tests
             Console.SetOut(output);
             try
             {
-                using (var logger = new LoggerConfiguration().WriteTo.IikoSink(formatProvider).CreateLogger())
+                using (var logger = new LoggerConfiguration().MinimumLevel.Verbose().WriteTo.IikoSink(formatProvider).CreateLogger())
                 {
                     logger.Write(level, exception, template, values);
                 }
@@ -31,6 +31,8 @@ namespace Plugin.Extension.Tests
         [Theory]
         [InlineData(LogEventLevel.Error, true, "error: Lost System.InvalidOperationException: boom")]
         [InlineData(LogEventLevel.Error, false, "error: Lost")]
+        [InlineData(LogEventLevel.Fatal, true, "error: Lost System.InvalidOperationException: boom")]
+        [InlineData(LogEventLevel.Debug, false, "info: Lost")]
         [InlineData(LogEventLevel.Information, false, "info: Lost")]
         [InlineData(LogEventLevel.Warning, true, "warn: Lost")]
         public void EventReachesHostLogByLevel(LogEventLevel level, bool withException, string expected)

@@ -18,17 +18,17 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(_formatProvider);
-            // Only Error events pass their exception on; every other level drops it.
-            if (logEvent.Level == Serilog.Events.LogEventLevel.Error && logEvent.Exception != null)
+            // Only Error and Fatal events pass their exception on; every other level drops it.
+            if (logEvent.Level >= Serilog.Events.LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == Serilog.Events.LogEventLevel.Error)
+            else if (logEvent.Level >= Serilog.Events.LogEventLevel.Error)
             {
-                // An Error with no exception is logged as text only.
+                // An Error or Fatal with no exception is logged as text only.
                 PluginContext.Log.Error(message);
             }
-            else if (logEvent.Level == Serilog.Events.LogEventLevel.Information)
+            else if (logEvent.Level <= Serilog.Events.LogEventLevel.Information)
             {
                 PluginContext.Log.Info(message);
             }
