@@ -19,16 +19,16 @@ namespace Plugin.Extension.LogEventSinks
         {
             var message = logEvent.RenderMessage(_formatProvider);
             // Only Error and Fatal events pass their exception on; every other level drops it.
-            if (logEvent.Level >= Serilog.Events.LogEventLevel.Error && logEvent.Exception != null)
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level >= Serilog.Events.LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 // An Error or Fatal with no exception is logged as text only.
                 PluginContext.Log.Error(message);
             }
-            else if (logEvent.Level <= Serilog.Events.LogEventLevel.Information)
+            else if (logEvent.Level <= LogEventLevel.Information)
             {
                 PluginContext.Log.Info(message);
             }
